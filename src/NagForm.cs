@@ -12,20 +12,20 @@ public partial class NagForm : Form {
     InitializeComponent();
     
     // All images are optional; without them the designer defaults stay.
-    if(Images.Resource != null) {
-      Icon icon = (Icon)Images.Resource.GetObject("main_icon");
+    if(Global.CustomResources != null) {
+      Icon icon = (Icon)Global.CustomResources.GetObject("main_icon");
       if (icon != null) {
         this.Icon = icon; 
       }
       
-      Icon icon48 = (Icon)Images.Resource.GetObject("main_icon_48");
+      Icon icon48 = (Icon)Global.CustomResources.GetObject("main_icon_48");
       if (icon48 != null) {
         pbxIcon.Image = icon48.ToBitmap(); 
       }
       
       // A nag_form bitmap replaces the header. The form and the labels under it move by the height
       // difference, e.g. a 100-pixel image over the 72-pixel panel shifts them 28 down.
-      Bitmap bmpNagForm = (Bitmap)Images.Resource.GetObject("nag_form");
+      Bitmap bmpNagForm = (Bitmap)Global.CustomResources.GetObject("nag_form");
       if (bmpNagForm != null) {
         pbxIcon.Visible = false;
         lblProgramName.Visible = false;

@@ -15,8 +15,8 @@ static class Program {
   static void Main(string[] args) {
     Mutex mutex = new Mutex(false, "SpeedUpMyMp3");
     string executablePath = Assembly.GetExecutingAssembly().Location;
-    // Everything up to the last backslash is the folder that holds the executable.
-    string fileDirectory=executablePath.Substring(0, executablePath.LastIndexOf("\\"));
+    // Everything up to the last directory separator is the folder that holds the executable.
+    string fileDirectory=executablePath.Substring(0, executablePath.LastIndexOf(Path.DirectorySeparatorChar));
     // The caller's working directory is saved before switching, so relative helper-file checks
     // below resolve in the executable's folder.
     currentDirectory = Directory.GetCurrentDirectory();

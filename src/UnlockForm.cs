@@ -41,7 +41,7 @@ public partial class UnlockForm : Form
 
     private void btnOrder_Click(object sender, EventArgs e)
     {
-        HyperlinkAuxilliary.OpenOrderPage();
+        Helper.OpenPrderPage();
     }
 
     private void btnClose_Click(object sender, EventArgs e)

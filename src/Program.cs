@@ -87,7 +87,6 @@ static class Program {
         show = nag.DialogResult == DialogResult.OK;
       }
       if (show) {
-        Application.ThreadException += new ThreadExceptionEventHandler(ThreadExceptionEventHandler);
         Application.Run(new MainForm());
       }
       LogService.Debug(String.Format(Messages.Debug_Program_DefaultExit));

@@ -50,8 +50,8 @@ namespace Plossum.CommandLine {
           continue;
         string name = args[i].TrimStart('-');
         MemberInfo member = null;
-        foreach (KeyValuePair<string, MemberInfo> option in Options())
-          if (String.Equals(option.Key, name, StringComparison.OrdinalIgnoreCase))
+        foreach (KeyValuePair<CommandLineOptionAttribute, MemberInfo> option in Options())
+          if (String.Equals(option.Key.Name, name, StringComparison.OrdinalIgnoreCase))
             member = option.Value;
         if (member is FieldInfo)
           ((FieldInfo)member).SetValue(options, true);
@@ -62,11 +62,16 @@ namespace Plossum.CommandLine {
       }
     }
 
-    internal IEnumerable<KeyValuePair<string, MemberInfo>> Options() {
+    /// <summary>
+    /// The marked members with their attributes; an option without a Name takes its member's.
+    /// </summary>
+    internal IEnumerable<KeyValuePair<CommandLineOptionAttribute, MemberInfo>> Options() {
       foreach (MemberInfo member in options.GetType().GetMembers(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)) {
         CommandLineOptionAttribute attribute = (CommandLineOptionAttribute)Attribute.GetCustomAttribute(member, typeof(CommandLineOptionAttribute));
-        if (attribute != null)
-          yield return new KeyValuePair<string, MemberInfo>(attribute.Name ?? member.Name.ToLower(), member);
+        if (attribute != null) {
+          attribute.Name = attribute.Name ?? member.Name.ToLower();
+          yield return new KeyValuePair<CommandLineOptionAttribute, MemberInfo>(attribute, member);
+        }
       }
     }
   }
@@ -80,10 +85,8 @@ namespace Plossum.CommandLine {
 
     public string GetOptionsAsString(int width) {
       StringBuilder result = new StringBuilder();
-      foreach (KeyValuePair<string, MemberInfo> option in parser.Options()) {
-        CommandLineOptionAttribute attribute = (CommandLineOptionAttribute)Attribute.GetCustomAttribute(option.Value, typeof(CommandLineOptionAttribute));
-        result.Append(Wrap(("   -" + option.Key).PadRight(16), attribute.Description ?? "", width));
-      }
+      foreach (KeyValuePair<CommandLineOptionAttribute, MemberInfo> option in parser.Options())
+        result.Append(Wrap(("   -" + option.Key.Name).PadRight(16), option.Key.Description ?? "", width));
       return result.ToString();
     }
 

@@ -90,7 +90,7 @@ static class Program {
         Application.Run(new MainForm());
       }
       LogService.Debug(String.Format(Messages.Debug_Program_DefaultExit));
-    } catch (IOException ex) {
+    } catch (Exception ex) {
       //catch thrown exceptions and create crash dialog
       ThreadExceptionEventHandler(null, new ThreadExceptionEventArgs(ex));
     }

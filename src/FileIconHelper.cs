@@ -7,6 +7,9 @@ internal static class FileIconHelper
     [DllImport("Shell32.dll")]
     private static extern int SHGetFileInfo(string pszPath, uint dwFileAttributes, ref SHFILEINFO psfi, int cbSizeFileInfo, uint uFlags);
 
+    [DllImport("User32.dll")]
+    private static extern bool DestroyIcon(IntPtr hIcon);
+
     private static uint SHGFI_USEFILEATTRIBUTES = 0x10;
     private static uint SHGFI_ICON = 0x100;
     private static uint SHGFI_SMALLICON = 0x1;
@@ -40,11 +43,12 @@ internal static class FileIconHelper
                 return null;
             }
 
-            // ToBitmap makes a separate image, so the Icon wrapper can be disposed while the
-            // returned bitmap stays usable.
+            // ToBitmap makes a separate image, so the Icon wrapper can be disposed and the shell's
+            // icon handle, which the wrapper does not own, destroyed while the bitmap stays usable.
             Icon icon = Icon.FromHandle(shinfo.hIcon);
             Bitmap bitmap = icon.ToBitmap();
             icon.Dispose();
+            DestroyIcon(shinfo.hIcon);
             return bitmap;
         }
         catch (Exception)

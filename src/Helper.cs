@@ -55,7 +55,7 @@ static class Helper {
         LogService.Debug(String.Format(Messages.Debug_Helper_FileNameCurrentlyChecked, fileNameTemp));
         if (!File.Exists(fileNameTemp)) {
           LogService.Debug(String.Format(Messages.Debug_Helper_FileNameCheck));
-          LogService.Debug(String.Format(Messages.Debug_Helper_FileNameResult, fileName));
+          LogService.Debug(String.Format(Messages.Debug_Helper_FileNameResult, fileNameTemp));
           return fileNameTemp;
         }
       }

@@ -129,7 +129,7 @@ static class Program {
   /// </summary>
   public static void ThreadExceptionEventHandler(object sender, ThreadExceptionEventArgs e) {
     LogService.Debug(string.Format(Messages.Debug_Program_CrashExit));
-    CrashFrom frm = new CrashFrom(e.Exception);
+    CrashForm frm = new CrashForm(e.Exception);
     frm.ShowDialog();
     Application.Exit();
   }

@@ -72,7 +72,7 @@ public class JobTests
     [Fact]
     public void CrashDialogShowsTheException()
     {
-        using (CrashFrom crash = new CrashFrom(new IOException("The disk is gone.")))
+        using (CrashForm crash = new CrashForm(new IOException("The disk is gone.")))
         {
             Assert.Equal("The disk is gone.", crash.Controls["lblMessage"].Text);
             Assert.StartsWith("System.IO.IOException: The disk is gone.", crash.Controls["txtDetails"].Text);

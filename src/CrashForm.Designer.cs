@@ -1,4 +1,4 @@
-partial class CrashFrom {
+partial class CrashForm {
   /// <summary>
   /// Required designer variable.
   /// </summary>
@@ -66,7 +66,7 @@ partial class CrashFrom {
     this.btnClose.UseVisualStyleBackColor = true;
     this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
     // 
-    // CrashFrom
+    // CrashForm
     // 
     this.AcceptButton = this.btnClose;
     this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -80,7 +80,7 @@ partial class CrashFrom {
     this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
     this.MaximizeBox = false;
     this.MinimizeBox = false;
-    this.Name = "CrashFrom";
+    this.Name = "CrashForm";
     this.ShowIcon = false;
     this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
     this.Text = "www.tempo-tool.example - Error";

@@ -4,9 +4,9 @@ using System.Windows.Forms;
 /// <summary>
 /// Shows an exception that ended the program: its message and, read-only, its details.
 /// </summary>
-public partial class CrashFrom : Form {
+public partial class CrashForm : Form {
 
-  public CrashFrom(Exception exception) {
+  public CrashForm(Exception exception) {
     InitializeComponent();
     lblMessage.Text = exception.Message;
     txtDetails.Text = exception.ToString();

@@ -109,7 +109,7 @@ static class Helper {
     }
   }
 
-  public static void OpenPrderPage() {
+  public static void OpenOrderPage() {
     OpenWebPage("https://secure.bmtmicro.com/servlets/Orders.ShoppingCart?CID=YOUR_CID&PRODUCTID=YOUR_PRODUCT_ID", "http://www.tempo-tool.example");
   }
 

@@ -113,7 +113,7 @@ public partial class MainForm : Form {
   }
 
   private void mnuOrder_Click(object sender, EventArgs e) {
-    Helper.OpenPrderPage();
+    Helper.OpenOrderPage();
   }
 
   private void btnConvert_Click(object sender, EventArgs e) {

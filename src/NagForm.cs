@@ -72,7 +72,7 @@ public partial class NagForm : Form {
   private void btnOrder_Click(object sender, EventArgs e)
   {
     //Order now
-    Helper.OpenPrderPage();
+    Helper.OpenOrderPage();
   }
 
   private void btnUnlock_Click(object sender, EventArgs e)

@@ -41,7 +41,7 @@ public partial class UnlockForm : Form
 
     private void btnOrder_Click(object sender, EventArgs e)
     {
-        Helper.OpenPrderPage();
+        Helper.OpenOrderPage();
     }
 
     private void btnClose_Click(object sender, EventArgs e)

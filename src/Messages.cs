@@ -18,7 +18,7 @@ internal static class Messages
     public const string Debug_Program_TempNotExist = "The temp folder does not exist.";
     public const string Debug_Program_TempCreated = "The temp folder was created.";
     public const string Debug_Program_TempInvalid = "The temp folder could not be created.";
-    public const string Debug_Programm_CheckFiles = "Checking the helper files.";
+    public const string Debug_Program_CheckFiles = "Checking the helper files.";
     public const string Debug_Program_FilesMissing = "Some helper files are missing.";
     public const string Debug_Program_FilesExists = "All helper files exist.";
     public const string Debug_Program_DefaultExit = "Program ended.";

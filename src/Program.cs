@@ -49,9 +49,9 @@ static class Program {
         }
       }
     
-      // FilesMissing returns true only when every helper file is present, so false stops startup
+      // FilesExist returns true only when every helper file is present, so false stops startup
       // here.
-      if (!FilesMissing()) {
+      if (!FilesExist()) {
         LogService.Debug(String.Format(Messages.Debug_Program_FilesMissing));
         MessageBox.Show("Some files necessary for running this application are missing.\nPlease download application again from http://www.tempo-tool.example", "www.tempo-tool.example", MessageBoxButtons.OK, MessageBoxIcon.Stop);
         return;
@@ -103,8 +103,8 @@ static class Program {
   /// Paths are relative and resolve in the working directory, which Main has already set to the
   /// executable's folder.
   /// </summary>
-  private static bool FilesMissing() {
-    LogService.Debug(String.Format(Messages.Debug_Programm_CheckFiles));
+  private static bool FilesExist() {
+    LogService.Debug(String.Format(Messages.Debug_Program_CheckFiles));
     //check for files existence
     if (!File.Exists("ffmpeg.bin")) {
       return false;

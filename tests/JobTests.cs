@@ -16,14 +16,14 @@ public class JobTests
     [Fact]
     public void StartNeedsEveryHelperFile()
     {
-        MethodInfo filesMissing = typeof(Program).GetMethod("FilesMissing", BindingFlags.NonPublic | BindingFlags.Static);
+        MethodInfo filesExist = typeof(Program).GetMethod("FilesExist", BindingFlags.NonPublic | BindingFlags.Static);
         string current = Directory.GetCurrentDirectory();
         try
         {
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
-            Assert.True((bool)filesMissing.Invoke(null, null));
+            Assert.True((bool)filesExist.Invoke(null, null));
             Directory.SetCurrentDirectory(Path.GetTempPath());
-            Assert.False((bool)filesMissing.Invoke(null, null));
+            Assert.False((bool)filesExist.Invoke(null, null));
         }
         finally
         {

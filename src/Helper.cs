@@ -118,13 +118,13 @@ static class Helper {
   }
 
   /// <summary>
-  /// url is what gets opened; URL is only the text shown to the user if opening fails.
+  /// url is what gets opened; shownUrl is only the text shown to the user if opening fails.
   /// </summary>
-  public static void OpenWebPage(string url, string URL) {
+  public static void OpenWebPage(string url, string shownUrl) {
     try {
       System.Diagnostics.Process.Start(url);
     } catch {
-      MessageBox.Show(@"Website could not be opened. Please copy this adress to your browser manually: " + URL, "www.tempo-tool.example", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+      MessageBox.Show(@"Website could not be opened. Please copy this adress to your browser manually: " + shownUrl, "www.tempo-tool.example", MessageBoxButtons.OK, MessageBoxIcon.Stop);
     }
   }
 
@@ -145,12 +145,12 @@ static class Helper {
   /// gives "abc", "def", "g". An empty string gives an empty array. size must be above zero; zero
   /// never shortens the string.
   /// </summary>
-  public static string[] Split(string anonString, int size) {
+  public static string[] Split(string text, int size) {
     List<string> list = new List<string>();
-    while (anonString.Length > 0) {
-      list.Add(anonString.Substring(0, anonString.Length < size ? anonString.Length : size));
-      anonString = anonString.Substring(anonString.Length < size ? anonString.Length : size,
-        anonString.Length - (anonString.Length < size ? anonString.Length : size));
+    while (text.Length > 0) {
+      list.Add(text.Substring(0, text.Length < size ? text.Length : size));
+      text = text.Substring(text.Length < size ? text.Length : size,
+        text.Length - (text.Length < size ? text.Length : size));
     }
     return list.ToArray();
   }

@@ -78,8 +78,8 @@ public partial class NagForm : Form {
   private void btnUnlock_Click(object sender, EventArgs e)
   {
     //Unlock now
-    UnlockForm unlockFrom = new UnlockForm();
-    DialogResult result = unlockFrom.ShowDialog(this);
+    UnlockForm unlockForm = new UnlockForm();
+    DialogResult result = unlockForm.ShowDialog(this);
     // A successful unlock closes this form with OK as well.
     if (result == DialogResult.OK) {
       DialogResult = DialogResult.OK;

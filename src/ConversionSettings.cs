@@ -15,21 +15,21 @@ internal static class ConversionSettings
         qualityToFrequency = new Dictionary<SpeedonQuality, int>() { { SpeedonQuality.CDSound, 44100 }, { SpeedonQuality.MP3Sound, 22050 } };
         qualityToBitrate = new Dictionary<SpeedonQuality, int>() { { SpeedonQuality.CDSound, 192 }, { SpeedonQuality.MP3Sound, 32 } };
 
-        tempo = global::Settings.Default.Tempo;
-        moveConvertedFiles = global::Settings.Default.MoveConvertedFiles;
-        outputFolder = global::Settings.Default.OutputFolder;
+        tempo = Settings.Default.Tempo;
+        moveConvertedFiles = Settings.Default.MoveConvertedFiles;
+        outputFolder = Settings.Default.OutputFolder;
         // An empty stored folder falls back to the user's Documents folder. The fallback is not
         // written back to settings.
-        if ((outputFolder == ""))
+        if (outputFolder == "")
         {
             outputFolder = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
         }
 
-        quality = ((SpeedonQuality)(global::Settings.Default.Quality));
-        frequency = global::Settings.Default.Frequency;
-        bitrate = global::Settings.Default.Bitrate;
-        filenamePattern = ((FilenamePattern)(global::Settings.Default.FilenamePattern));
-        filenamePatternString = global::Settings.Default.FilenamePatternString;
+        quality = (SpeedonQuality)Settings.Default.Quality;
+        frequency = Settings.Default.Frequency;
+        bitrate = Settings.Default.Bitrate;
+        filenamePattern = (FilenamePattern)Settings.Default.FilenamePattern;
+        filenamePatternString = Settings.Default.FilenamePatternString;
     }
 
     private static void Save()
@@ -38,7 +38,7 @@ internal static class ConversionSettings
         // persisted.
         try
         {
-            global::Settings.Default.Save();
+            Settings.Default.Save();
         }
         catch (Exception)
         {
@@ -60,22 +60,22 @@ internal static class ConversionSettings
         quality = value;
         SetFrequency(newFrequency);
         SetBitrate(newBitrate);
-        global::Settings.Default.Quality = ((int)(quality));
-        global::ConversionSettings.Save();
+        Settings.Default.Quality = (int)quality;
+        Save();
     }
 
     public static void SetFrequency(int value)
     {
         frequency = value;
-        global::Settings.Default.Frequency = frequency;
-        global::ConversionSettings.Save();
+        Settings.Default.Frequency = frequency;
+        Save();
     }
 
     public static void SetBitrate(int value)
     {
         bitrate = value;
-        global::Settings.Default.Bitrate = bitrate;
-        global::ConversionSettings.Save();
+        Settings.Default.Bitrate = bitrate;
+        Save();
     }
 
     public static int GetBitrate()
@@ -93,7 +93,7 @@ internal static class ConversionSettings
     /// </summary>
     public static int GetBitrate(SpeedonQuality value, int manualBitrate)
     {
-        if ((value == SpeedonQuality.Manual))
+        if (value == SpeedonQuality.Manual)
         {
             return manualBitrate;
         }
@@ -114,7 +114,7 @@ internal static class ConversionSettings
 
     public static int GetFrequency(SpeedonQuality value, int manualFrequency)
     {
-        if ((value == SpeedonQuality.Manual))
+        if (value == SpeedonQuality.Manual)
         {
             return manualFrequency;
         }
@@ -130,8 +130,8 @@ internal static class ConversionSettings
     public static void SetTempo(decimal value)
     {
         tempo = value;
-        global::Settings.Default.Tempo = tempo;
-        global::ConversionSettings.Save();
+        Settings.Default.Tempo = tempo;
+        Save();
     }
 
     public static bool GetMoveConvertedFiles()
@@ -142,8 +142,8 @@ internal static class ConversionSettings
     public static void SetMoveConvertedFiles(bool value)
     {
         moveConvertedFiles = value;
-        global::Settings.Default.MoveConvertedFiles = moveConvertedFiles;
-        global::ConversionSettings.Save();
+        Settings.Default.MoveConvertedFiles = moveConvertedFiles;
+        Save();
     }
 
     public static string GetOutputFolder()
@@ -154,8 +154,8 @@ internal static class ConversionSettings
     public static void SetOutputFolder(string value)
     {
         outputFolder = value;
-        global::Settings.Default.OutputFolder = value;
-        global::ConversionSettings.Save();
+        Settings.Default.OutputFolder = value;
+        Save();
     }
 
     public static FilenamePattern GetFilenamePattern()
@@ -171,8 +171,8 @@ internal static class ConversionSettings
     {
         filenamePattern = value;
         SetFilenamePatternString(patternString);
-        global::Settings.Default.FilenamePattern = ((int)(filenamePattern));
-        global::ConversionSettings.Save();
+        Settings.Default.FilenamePattern = (int)filenamePattern;
+        Save();
     }
 
     public static string GetFilenamePatternString()
@@ -187,7 +187,7 @@ internal static class ConversionSettings
 
     public static string GetFilenamePatternString(FilenamePattern value, string customPattern)
     {
-        if ((value == FilenamePattern.Custom))
+        if (value == FilenamePattern.Custom)
         {
             return customPattern;
         }
@@ -198,8 +198,8 @@ internal static class ConversionSettings
     public static void SetFilenamePatternString(string value)
     {
         filenamePatternString = value;
-        global::Settings.Default.FilenamePatternString = filenamePatternString;
-        global::ConversionSettings.Save();
+        Settings.Default.FilenamePatternString = filenamePatternString;
+        Save();
     }
 
     public static string GetOutputFilename(string filename, decimal tempoValue)
@@ -213,10 +213,9 @@ internal static class ConversionSettings
     /// </summary>
     public static string GetOutputFilename(string filename, decimal tempoValue, string pattern)
     {
-        string originalFilename = filename;
         // decimal.ToString keeps the scale, so 150.00 would print "150.00". Whole values are
         // truncated to "150", but 125.50 still prints "125.50".
-        if ((Decimal.Truncate(tempoValue) == tempoValue))
+        if (Decimal.Truncate(tempoValue) == tempoValue)
         {
             //get rid of decimal points (and useless zeroes)
             tempoValue = Decimal.Truncate(tempoValue);
@@ -226,13 +225,13 @@ internal static class ConversionSettings
         string tempoString = tempoValue.ToString();
         // All tags are replaced in one pass, so a filename containing "$t" is inserted as is. A
         // lone "$" at the end has no tag and is left alone.
-        string result = Regex.Replace(pattern, @"\$(.)", delegate(Match match)
+        return Regex.Replace(pattern, @"\$(.)", delegate(Match match)
         {
             string tag = match.Groups[1].ToString().ToLower();
-            switch ((tag))
+            switch (tag)
             {
                 case "f":
-                    return originalFilename;
+                    return filename;
                 case "t":
                     return tempoString;
                 case "$":
@@ -241,8 +240,6 @@ internal static class ConversionSettings
                     return match.ToString();
             }
         });
-
-        return result;
     }
 
     private static decimal tempo;

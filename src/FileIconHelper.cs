@@ -17,7 +17,7 @@ internal static class FileIconHelper
 
     public static Image GetIconImage(string path)
     {
-        return GetIconImage(path, (IconSize.Large));
+        return GetIconImage(path, IconSize.Large);
     }
 
     public static Image GetIconImage(string path, IconSize size)
@@ -27,18 +27,18 @@ internal static class FileIconHelper
             SHFILEINFO shinfo = new SHFILEINFO();
             // USEFILEATTRIBUTES picks the icon from the name and the normal-file attribute, so the
             // path does not have to exist.
-            uint flags = (SHGFI_ICON | SHGFI_USEFILEATTRIBUTES);
-            if ((size == IconSize.Small))
+            uint flags = SHGFI_ICON | SHGFI_USEFILEATTRIBUTES;
+            if (size == IconSize.Small)
             {
                 // Adding equals OR-ing here, since the small-icon bit is not set in the base
                 // flags.
-                flags = (flags + SHGFI_SMALLICON);
+                flags = flags + SHGFI_SMALLICON;
             }
 
             int ret = SHGetFileInfo(path, FILE_ATTRIBUTE_NORMAL, ref shinfo, Marshal.SizeOf(shinfo), flags);
 
             // Zero means the shell found no info; callers get null, the same as on an exception.
-            if ((ret == 0))
+            if (ret == 0)
             {
                 return null;
             }

@@ -23,10 +23,10 @@ internal static class Global
     /// <summary>
     /// Allowed tempo range. The tempo appears with "%" in file names, e.g. 50 to 400.
     /// </summary>
-    public static readonly decimal MinTempo = new decimal(50);
+    public static readonly decimal MinTempo = 50m;
 
     //max
-    public static readonly decimal MaxTempo = new decimal(400);
+    public static readonly decimal MaxTempo = 400m;
     /// <summary>
     /// 3 × 3600 = 10800 seconds, i.e. three hours.
     /// </summary>

@@ -142,7 +142,7 @@ internal class Options : IEnumerable {
             }
             // A "~" marks values whose type has no parameterless ToString of its own, so only the
             // type name prints.
-            if ((object) pair.Value.GetType().GetMethod("ToString", new Type[0]).DeclaringType == (object) typeof (object))
+            if (pair.Value.GetType().GetMethod("ToString", new Type[0]).DeclaringType == typeof(object))
                 result += "~";
             result += pair.Value.ToString();
 		}

@@ -40,7 +40,7 @@ public partial class NagForm : Form {
     }
     
     lblProgramName.Text = "www.tempo-tool.example";
-    lblVersion.Text = "2.75";
+    lblVersion.Text = Global.Version;
     int daysLeft=TrialHelper.DaysLeft();
     // Zero days still counts as trial; a negative value disables Continue and leaves only Order or
     // Unlock.

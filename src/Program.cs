@@ -29,8 +29,8 @@ static class Program {
       Application.ThreadException += new ThreadExceptionEventHandler(ThreadExceptionEventHandler);
       LogService.Debug(String.Format(Messages.Debug_Program));
       LogService.Debug(String.Format(Messages.Debug_Program_ProductName, "www.tempo-tool.example"));
-      LogService.Debug(String.Format(Messages.Debug_Program_ProductVersion, "2.75"));
-      LogService.Debug(String.Format(Messages.Debug_Program_ProductBuild, "11"));
+      LogService.Debug(String.Format(Messages.Debug_Program_ProductVersion, Global.Version));
+      LogService.Debug(String.Format(Messages.Debug_Program_ProductBuild, Global.Revision));
       LogService.Debug(String.Format(Messages.Debug_Program_ProductEdition, "DORSAREL"));
       LogService.Debug(String.Format(Messages.Debug_Program_ExecutablePath, Assembly.GetExecutingAssembly().Location));
       LogService.Debug(String.Format(Messages.Debug_Program_CommandLineArgs, Environment.CommandLine));
